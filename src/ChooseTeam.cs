@@ -32,9 +32,8 @@ namespace Digital_Hockey
 		}
 		private void displayteam(teamdata t)
 		{
-			// With no image the previous team's photo stays shown.
-			if (t.image != null)
-				teamphoto.Image = t.image;
+			// A team with no image clears the previous team's photo.
+			teamphoto.Image = t.image;
 
 			lblinfo.Text = t.city + "\n" + t.name + "\n" + t.league;
 		}

@@ -155,23 +155,65 @@ namespace Digital_Hockey
 		}
 
 		/// <summary>
-		/// Reads the event kind and for a goal the goalie and scorer, but changes no statistics and
-		/// always returns 1.
+		/// Adds the event to the overall statistics of the players it names and of their teams;
+		/// team is the scorer's. Always returns 1.
 		/// </summary>
 		public int ApplyEventToStatistics(gameevent ge, teamdata team)
 		{
 			int n = 1;
-			if (ge.Event == GameEvent.ShotOnNet)
+			// The "No Goalie" placeholder belongs to no team and counts for no one.
+			player goalie = ge.Goalie;
+			if (goalie != null && goalie.Team == null)
+				goalie = null;
+			if (ge.Event == GameEvent.ShotOnNet && goalie != null)
 			{
-
+				statistics g = goalie.overallstats;
+				g.Saves++;
+				if (ge.Powerplay)
+					g.PPSaves++;
+				if (ge.Shorthanded)
+					g.SHSaves++;
+				if (ge.Breakaway)
+					g.BreakSaves++;
 			}
 			if(ge.Event == GameEvent.Goal)
 			{
-				player goalie = ge.Goalie;
 				player scorer = ge.Trigger;
-                
-
+				statistics s = scorer.overallstats;
+				// Power-play, short-handed and unassisted goals count as goals too.
+				s.Goals++;
+				s.Points++;
+				if (ge.Powerplay)
+					s.PowerPlayGoals++;
+				if (ge.Shorthanded)
+					s.ShortHandedGoals++;
+				if (ge.Unassisted)
+					s.UnassistedGoals++;
+				team.overallstats.Goals++;
+				foreach (player a in new player[] { ge.Assist1, ge.Assist2 })
+				{
+					if (a != null)
+					{
+						a.overallstats.Assists++;
+						a.overallstats.Points++;
+					}
+				}
+				if (goalie != null)
+				{
+					statistics g = goalie.overallstats;
+					g.GoalsAgainst++;
+					g.Misses++;
+					if (ge.Powerplay)
+						g.PPMisses++;
+					if (ge.Shorthanded)
+						g.SHMisses++;
+					if (ge.Breakaway)
+						g.BreakMisses++;
+					goalie.Team.overallstats.GoalsAgainst++;
+				}
 			}
+			if (ge.Event == GameEvent.Penalty)
+				ge.Trigger.overallstats.PenaltyMinutes += ge.Penaltytime;
 
 			return n;
 		}

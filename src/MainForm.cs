@@ -101,7 +101,7 @@ namespace Digital_Hockey
                 // A path given on the command line loads that team before the form runs, and
                 // clearing chooseteam keeps MainFormLoad from showing the team chooser.
                 f.t = o.openteam(args[0]);
-                f.DisplayTeam(o.openteam(args[0]));
+                f.DisplayTeam(f.t);
                 f.chooseteam = false;
                 Application.Run(f);
             }
@@ -114,6 +114,10 @@ namespace Digital_Hockey
 		#endregion
 		public MainForm()
 		{
+			formSettings = new Settings();
+			// Matches the designer location of ObjectInfo, so the first layout keeps the designed
+			// split.
+			formSettings.MainFormMiddlePoint = new Point(176, 296);
 			InitializeComponent();
 			ObjectInfo.btn1.Click += new EventHandler(Button1Click);
 			ObjectInfo.btn2.Click += new EventHandler(Button2Click);
@@ -148,7 +152,8 @@ namespace Digital_Hockey
 		}
 
 		/// <summary>
-		/// Reads formSettings, which MainFormLoad assigns. Any resize before that finds it null.
+		/// Reads formSettings, which the constructor assigns before InitializeComponent, so the
+		/// resizes raised while the designer code runs find it set.
 		/// </summary>
 		void MainFormResize(object sender, EventArgs e)
 		{
@@ -174,10 +179,6 @@ namespace Digital_Hockey
 					this.teamviewer = ct;
 				}
 			}
-			formSettings = new Settings();
-			// Matches the designer location of ObjectInfo, so the first layout keeps the designed
-			// split.
-			formSettings.MainFormMiddlePoint = new Point(176, 296);
 			this.OrganizeForm(this.formSettings.MainFormMiddlePoint);
 		}
 		void NewToolStripButtonClick(object sender, System.EventArgs e)
@@ -240,11 +241,14 @@ namespace Digital_Hockey
 		{
 			if(clv == null || clv.FocusedItem == null)
 				return;
-			// Moves the selection one row up within the current list and stops at the first row.
-			if(clv.FocusedItem.Index > 0)
+			// Moves the focus and selection one row up within the current list and stops at the
+			// first row. The focus moves first, since the list handlers show FocusedItem.
+			int i = clv.FocusedItem.Index;
+			if(i > 0)
 			{
-				clv.Items[clv.FocusedItem.Index].Selected = false;
-				clv.Items[clv.FocusedItem.Index - 1].Selected = true;
+				clv.Items[i - 1].Focused = true;
+				clv.Items[i].Selected = false;
+				clv.Items[i - 1].Selected = true;
 			}
 			
 		}
@@ -252,11 +256,13 @@ namespace Digital_Hockey
 		{
 			if(clv == null || clv.FocusedItem == null)
 				return;
-			// Moves the selection one row down and stops at the last row.
-			if(clv.FocusedItem.Index < clv.Items.Count - 1)
+			// Moves the focus and selection one row down and stops at the last row.
+			int i = clv.FocusedItem.Index;
+			if(i < clv.Items.Count - 1)
 			{
-				clv.Items[clv.FocusedItem.Index].Selected = false;
-				clv.Items[clv.FocusedItem.Index + 1].Selected = true;
+				clv.Items[i + 1].Focused = true;
+				clv.Items[i].Selected = false;
+				clv.Items[i + 1].Selected = true;
 			}
 		}
 		

@@ -244,7 +244,7 @@ namespace Digital_Hockey
                 string SenderMail = "coach@mail.example";
                 string mailSubject = "Sports Central Email";
                 string MessageBody = "Test";
-                System.Net.Mail.SmtpClient SMPT = new System.Net.Mail.SmtpClient("www.hotmail.com");
+                System.Net.Mail.SmtpClient SMPT = new System.Net.Mail.SmtpClient();
                     SMPT.Send(SenderMail, sendTo, mailSubject, MessageBody);
             }
             if (m is teamdata)

@@ -160,8 +160,6 @@ namespace Digital_Hockey
 			// at 30 or below and the checked add cannot overflow.
 			o.overall = checked(o.shooting+ o.passing + o.control + o.skating + o.strength + o.endurance)/ 6;
 			
-			o.notes = "";
-			
 			if(newscout)
 			{
 				// Setting mlv and clearing newscout makes a later Apply update this same object

@@ -137,9 +137,13 @@ namespace Digital_Hockey.Tools
                 g.Tag = t;
                 g.HeaderAlignment = HorizontalAlignment.Left;
             }
-            // Clears the reused group before the roster is added again, so players are not listed
-            // twice.
+            // Clears the reused group and takes its rows out of the list before the roster is added
+            // again, so players are not listed twice.
+            ListViewItem[] old = new ListViewItem[g.Items.Count];
+            g.Items.CopyTo(old, 0);
             g.Items.Clear();
+            foreach (ListViewItem o in old)
+                newlb.Items.Remove(o);
             for (int i = 0; i < t.playercount; i++)
             {
                 player tempp = t.players[i];
@@ -149,8 +153,7 @@ namespace Digital_Hockey.Tools
                 temp.Name = tempp.first + " " + tempp.last;
                 temp.SubItems.Add(tempp.number.ToString());
                 temp.SubItems.Add(tempp.position);
-                // The OnIce column is a snapshot. It is not refreshed when a substitution later
-                // changes Onice.
+                // The OnIce column is rebuilt when a substitution calls this again.
                 if (tempp.Onice)
                     temp.SubItems.Add("Yes");
                 else
@@ -195,14 +198,18 @@ namespace Digital_Hockey.Tools
             // substitution screen.
             NGE.Event = GameEvent.Other;
             teamdata temp = NGE.Trigger.Team;
+            // Players off the ice can come in and players on it can go out. Both lists are
+            // cleared first, so a second substitution lists everyone once.
+            subin.Nodes.Clear();
+            subout.Nodes.Clear();
             for (int i = 0; i < temp.playercount; i++)
             {
                 player p = temp.players[i];
                 TreeView tv;
                 if (p.Onice)
-                    tv = subin;
-                else
                     tv = subout;
+                else
+                    tv = subin;
                 TreeNode t = tv.Nodes.Add(p.first + " " + p.last);
                 t.Name = p.first + " " + p.last;
                 t.Tag = p;
@@ -458,7 +465,15 @@ namespace Digital_Hockey.Tools
                 {
                     MessageBox.Show("Too many players subbing out(" + a + "to" + b + ")", "Warning");
                 }
+                AddTeamToList(NGE.Trigger.Team);
                 SwitchDisplay(grpboxsub, grpboxdefault);
+            }
+            // An event is complete once the recorder is back on its default screen, and it
+            // reaches the statistics then, once.
+            if (CGB == grpboxdefault && NGE != null)
+            {
+                NGE.ApplyEventToStatistics(NGE, NGE.Trigger.Team);
+                NGE = null;
             }
         }
 
