@@ -14,16 +14,12 @@ namespace Digital_Hockey
 	{
 		private System.Windows.Forms.PictureBox rinksurface;
 		private Glass.GlassButton btnclear;
-		private staffmember s;
-		private MainForm mf;
 		private Point lastpoint;
 		private bool drawing;
 		
 		public PlayEditor(staffmember s, MainForm mf)
 		{
 			InitializeComponent();
-			this.s = s;
-			this.mf = mf;
 			this.Text = "Playbook - " + s.first + " " + s.last;
 			DrawRink();
 		}

@@ -15,14 +15,10 @@ namespace Digital_Hockey
 		private System.Windows.Forms.ColumnHeader statname;
 		private System.Windows.Forms.ColumnHeader statvalue;
 		private Glass.GlassButton btnclose;
-		private statistics s;
-		private MainForm mf;
 		
 		public StatViewer(statistics s, MainForm mf)
 		{
 			InitializeComponent();
-			this.s = s;
-			this.mf = mf;
 			displaystatistics(s);
 		}
 		
