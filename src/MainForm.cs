@@ -513,10 +513,12 @@ namespace Digital_Hockey
 								lv.FocusedItem.Remove();
 								try
 								{
-									// Throws when the list is now empty. In that case the info
-									// panel is refreshed from the team, so it no longer shows the
-									// removed entry.
+									// Selecting the first remaining row shows it in the info panel
+									// and the split button. This throws when the list is now empty;
+									// in that case the info panel is refreshed from the team, so it
+									// no longer shows the removed entry.
 									lv.Items[0].Focused = true;
+									lv.Items[0].Selected = true;
 								}
 								catch
 								{
@@ -546,6 +548,7 @@ namespace Digital_Hockey
 								try
 								{
 									lv.Items[0].Focused = true;
+									lv.Items[0].Selected = true;
 								}
 								catch
 								{
@@ -575,6 +578,7 @@ namespace Digital_Hockey
 								try
 								{
 									lv.Items[0].Focused = true;
+									lv.Items[0].Selected = true;
 								}
 								catch
 								{
@@ -604,6 +608,7 @@ namespace Digital_Hockey
 								try
 								{
 									lv.Items[0].Focused = true;
+									lv.Items[0].Selected = true;
 								}
 								catch
 								{
@@ -633,6 +638,7 @@ namespace Digital_Hockey
 								try
 								{
 									lv.Items[0].Focused = true;
+									lv.Items[0].Selected = true;
 								}
 								catch
 								{

@@ -29,7 +29,7 @@ namespace Digital_Hockey
 		/// </summary>
 		public void DrawRink()
 		{
-			Bitmap b = new Bitmap(rinksurface.Width, rinksurface.Height);
+			Bitmap b = new Bitmap(rinksurface.ClientSize.Width, rinksurface.ClientSize.Height);
 			using (Graphics g = Graphics.FromImage(b))
 			{
 				int w = b.Width - 1, h = b.Height - 1;

@@ -184,8 +184,8 @@ namespace Digital_Hockey
                 teamdata td = (teamdata)m;
                 lblname.Text = td.city + " " + td.name;
                 lblposition.Text = td.league;
-                if (td.image != null)
-                    objectpicturebox.Image = td.image;
+                // A team with no logo shows none, not the previous team's.
+                objectpicturebox.Image = td.image;
                 if (td.website != null && td.website.Length > 4)
                 {
                     linklblemail.Text = td.website;

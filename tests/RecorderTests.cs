@@ -62,7 +62,9 @@ namespace Digital_Hockey.Tests
 			Ui.Run(() =>
 			{
 				MainForm mf = Teams.Main(Teams.Team("Rouyn-Noranda", "Huskies", "QMJHL",
-					Teams.Player("Ray", "Bourque", "Defense"), Teams.Player("Ed", "Belfour", "Goalie")));
+					Teams.Player("Ray", "Bourque", "Defense"), Teams.Player("Ed", "Belfour", "Goalie"),
+					Teams.Player("Jean", "Ratelle", "Center"), Teams.Player("Rod", "Gilbert", "Right Wing"),
+					Teams.Player("Vic", "Hadfield", "Left Wing"), Teams.Player("Brad", "Park", "Defense")));
 				player p = mf.T.players[0];
 				gamerecorder g = Recorder(mf);
 				Substitute(g, p, "subin");
@@ -71,7 +73,8 @@ namespace Digital_Hockey.Tests
 				Substitute(g, p, "subout");
 				Assert.False(p.Onice);
 				Assert.Equal("No", OnIce(g, p));
-				Assert.Equal(2, Ui.Get<TreeView>(g, "subin").Nodes.Count + Ui.Get<TreeView>(g, "subout").Nodes.Count);
+				Assert.Equal(6, Ui.Get<TreeView>(g, "subin").Nodes.Count + Ui.Get<TreeView>(g, "subout").Nodes.Count);
+				Assert.Equal(6, Ui.Get<ListView>(g, "playerlistbox").Items.Count);
 			});
 		}
 

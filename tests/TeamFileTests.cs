@@ -122,19 +122,24 @@ namespace Digital_Hockey.Tests
 			teamdata t = null;
 			Ui.Run(() =>
 			{
-				t = Teams.Team("Shawinigan", "Cataractes", "QMJHL", Teams.Staff("Daniel", "Renaud"));
+				t = Teams.Team("Shawinigan", "Cataractes", "QMJHL",
+					Teams.Staff("Daniel", "Renaud"), Teams.Staff("Marc", "Bergevin"), Teams.Staff("Jean", "Perron"));
 				Ui.Later(() =>
 				{
 					MainForm mf = Ui.Open<MainForm>();
-					Teams.Pick(mf, "StaffsplitbuttonClick", "stafflistbox", 0);
+					Teams.Pick(mf, "StaffsplitbuttonClick", "stafflistbox", 1);
 					Ui.Later(() => Ui.Answer(DialogResult.Yes));
 					Ui.Click(mf, "RemovecoachmenuitemClick");
+					Assert.Equal("Daniel Renaud", Ui.Get<splitinfo>(mf, "ObjectInfo").lblname.Text);
+					Assert.Equal("Daniel Renaud", Ui.Get<Control>(mf, "staffsplitbutton").Text);
 					Ui.Click(mf, "SaveToolStripMenuItemClick");
 					mf.Close();
 				});
 				MainForm.Main(new string[] { t.file });
 			});
-			Assert.Equal(0, new openfile().openteam(t.file).staffcount);
+			teamdata back = new openfile().openteam(t.file);
+			Assert.Equal(2, back.staffcount);
+			Assert.Equal("Perron", back.coach[1].last);
 		}
 
 		/// <summary>

@@ -81,14 +81,50 @@ namespace Digital_Hockey.Tests
 				a.image = new Bitmap(4, 4);
 				new savefile().saveteam(a);
 				Teams.Team("Cape Breton", "Eagles", "QMJHL");
-				ChooseTeam ct = new ChooseTeam(new MainForm());
+				MainForm mf = new MainForm();
+				ChooseTeam ct = new ChooseTeam(mf);
 				ct.Show();
 				TreeView tv = Ui.Get<TreeView>(ct, "teamlistbox");
 				PictureBox logo = Ui.Get<PictureBox>(ct, "teamphoto");
+				PictureBox panel = Ui.Get<splitinfo>(mf, "ObjectInfo").objectpicturebox;
 				tv.SelectedNode = tv.Nodes["QMJHL"].Nodes["Acadie Bathurst"];
 				Assert.NotNull(logo.Image);
+				Ui.Click(ct, "TeamlistboxDoubleClick");
+				Assert.NotNull(panel.Image);
 				tv.SelectedNode = tv.Nodes["QMJHL"].Nodes["Cape Breton Eagles"];
 				Assert.Null(logo.Image);
+				Ui.Click(ct, "TeamlistboxDoubleClick");
+				Assert.Null(panel.Image);
+			});
+		}
+
+		[Fact]
+		public void TheInfoPanelsNotesGoToTheTeamAndToTheSelectedEntry()
+		{
+			Ui.Run(() =>
+			{
+				MainForm mf = Teams.Main(Teams.Team("Sudbury", "Wolves", "OHL", Teams.Staff("Ann", "One"), Teams.Staff("Bob", "Two")));
+				RichTextBox notes = Ui.Get<splitinfo>(mf, "ObjectInfo").txtboxnotes;
+				notes.Text = "Bus leaves at six";
+				Teams.Pick(mf, "StaffsplitbuttonClick", "stafflistbox", 1);
+				notes.Text = "Back from injury";
+				Assert.Equal("Bus leaves at six", mf.T.notes);
+				Assert.Equal("Back from injury", mf.T.coach[1].notes);
+			});
+		}
+
+		[Fact]
+		public void TheOpenWindowsListHoldsAnEditWindowWhileItIsOpen()
+		{
+			Ui.Run(() =>
+			{
+				MainForm mf = Teams.Main(Teams.Team("Kingston", "Frontenacs", "OHL", Teams.Staff("Ann", "One")));
+				ListView open = Ui.Get<ListView>(Ui.Get<formviewer>(mf, "FormViewer"), "editlistbox");
+				Teams.Pick(mf, "StaffsplitbuttonClick", "stafflistbox", 0);
+				Ui.Click(mf, "Button1Click");
+				Assert.Equal("Ann One:Edit", open.Items.Cast<ListViewItem>().Single().Text);
+				Ui.Open<addcoachform>().Close();
+				Assert.Empty(open.Items);
 			});
 		}
 	}

@@ -144,6 +144,9 @@ namespace Digital_Hockey.Tools
             g.Items.Clear();
             foreach (ListViewItem o in old)
                 newlb.Items.Remove(o);
+            // The group is added back before its rows, as a row's group must be in the list when
+            // the row is added.
+            newlb.Groups.Add(g);
             for (int i = 0; i < t.playercount; i++)
             {
                 player tempp = t.players[i];
@@ -161,9 +164,6 @@ namespace Digital_Hockey.Tools
                 temp.Tag = tempp;
                 newlb.Items.Add(temp);
             }
-            // The group is added back at the end, after any earlier copy was removed in the loop
-            // above.
-            newlb.Groups.Add(g);
         }
 
         /// <summary>
