@@ -18,6 +18,7 @@ namespace Digital_Hockey
 		//	Define the constructor and set default values.
 		public FadeButtons()
 		{
+			InitializeComponent();
 		}
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -37,15 +38,17 @@ namespace Digital_Hockey
                 gp.AddLine(new Point(pnt.X + rect.Width, pnt.Y), new Point(pnt.X + rect.Width, pnt.Y + rect.Height - edge));
 
                 gp.AddArc(pnt.X + rect.Width - edge, pnt.Y + rect.Height - edge, edge, edge, 180, 270);
-                gp.AddLine(new Point(pnt.X + rect.Width - edge, pnt.X + edge), new Point(pnt.X,  pnt.Y + rect.Height - edge));
+                gp.AddLine(new Point(pnt.X + rect.Width - edge, pnt.Y + rect.Height), new Point(pnt.X,  pnt.Y + rect.Height - edge));
                 gp.AddArc(pnt.X, pnt.Y + rect.Height - edge, edge, edge, 180, 90);
 
                 gp.AddLine(new Point(pnt.X, pnt.Y + rect.Height - edge), pnt);
                 gp.CloseFigure();
 
                 g.DrawPath(p, gp);
+                gp.Dispose();
                 
             }
+            p.Dispose();
         }
         private void FadeButtonsClick(object sender, EventArgs e)
         {
@@ -56,7 +59,8 @@ namespace Digital_Hockey
             else if (FlatSide == FlatSides.Left) FlatSide = FlatSides.None;
             else if (FlatSide == FlatSides.None) FlatSide = FlatSides.Buttom;
            
-                DrawButton(CreateGraphics(), new Point(0, 0), new Rectangle(0, 0, Size.Width - 1, Size.Height - 1), Color.Black, Color.Green, Color.LightGreen, true );
+            using (Graphics g = CreateGraphics())
+                DrawButton(g, new Point(0, 0), new Rectangle(0, 0, Size.Width - 1, Size.Height - 1), Color.Black, Color.Green, Color.LightGreen, true );
 
         }
 

@@ -330,7 +330,7 @@ namespace Digital_Hockey
 			{
 				AddItemToTeam(t.events[i], null, true);
 			}
-			foreach(Control c in this.Controls)
+			foreach(Control c in this.ListContainer.Controls)
 			{
 				if(c is ListView)
 				{
@@ -338,8 +338,10 @@ namespace Digital_Hockey
 					try
 					{
 						// Clearing and then setting the selection raises SelectedIndexChanged even
-						// when row 0 was already selected. An empty list throws here, and the
-						// catch ignores it.
+						// when row 0 was already selected. The row is focused first, as the list
+						// handlers show FocusedItem. An empty list throws here, and the catch
+						// ignores it.
+						lv.Items[0].Focused = true;
 						lv.Items[0].Selected = false;
 						lv.Items[0].Selected = true;
 					}
@@ -938,8 +940,8 @@ namespace Digital_Hockey
 		{
 			
 			// The second info button opens the playbook for staff and the statistics for players.
-			// Other lists do nothing here.
-			if(clv == stafflistbox)
+			// Other lists, and a list with no focused row, do nothing here.
+			if(clv == stafflistbox && stafflistbox.FocusedItem != null)
 			{
 				
 				
@@ -951,7 +953,7 @@ namespace Digital_Hockey
 				fi.ImageIndex = 0;
 				FormViewer.AddItem(pb, pe, fi, stafflistbox.FocusedItem, true, stafflistbox);
 			}
-			if(clv == playerlistbox)
+			if(clv == playerlistbox && playerlistbox.FocusedItem != null)
 			{
 				player pr = (player)playerlistbox.FocusedItem.Tag;
 				// The statistics window gets the player's overallstats object, and that object is
@@ -989,7 +991,7 @@ namespace Digital_Hockey
 			f.Show();
 			ListViewItem fi = new ListViewItem("New Player");
 			fi.Tag = f;
-			fi.ImageIndex = 2;
+			fi.ImageIndex = 1;
 			ListViewItem lvi = new ListViewItem();
 			ListView lv = playerlistbox;
 			FormViewer.AddItem(s, f, fi, lvi, false, lv);
@@ -1001,7 +1003,7 @@ namespace Digital_Hockey
 			f.Show();
 			ListViewItem fi = new ListViewItem("New Finance");
 			fi.Tag = f;
-			fi.ImageIndex = 1;
+			fi.ImageIndex = 2;
 			ListViewItem lvi = new ListViewItem();
 			ListView lv = financelistbox;
 			FormViewer.AddItem(s, f, fi, lvi, false, lv);

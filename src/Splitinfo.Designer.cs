@@ -154,6 +154,8 @@ namespace Digital_Hockey
                     objectpicturebox.Image = ev.image;
                 else
                     objectpicturebox.Image = objectimages.Images[3];
+                // A schedule has no link, so none of an earlier entry's stays shown.
+                linklblemail.Text = "No Link";
                 lblcontact1.Text = "Date: " + ev.date;
                 lblcontact2.Text = "Location: " + ev.location;
                 txtboxnotes.Text = ev.description;
@@ -216,8 +218,10 @@ namespace Digital_Hockey
                 string SenderMail = "coach@mail.example";
                 string mailSubject = "Sports Central Email";
                 string MessageBody = "Test";
-                System.Net.Mail.SmtpClient SMPT = new System.Net.Mail.SmtpClient();
-                SMPT.Send(SenderMail, sendTo, mailSubject, MessageBody);
+                // With no address, as the link's placeholder shows, nothing is sent.
+                if (sendTo != null && sendTo.Length > 4)
+                    using (System.Net.Mail.SmtpClient SMPT = new System.Net.Mail.SmtpClient())
+                        SMPT.Send(SenderMail, sendTo, mailSubject, MessageBody);
             }
             if (m is player)
             {
@@ -226,8 +230,10 @@ namespace Digital_Hockey
                 string SenderMail = "coach@mail.example";
                 string mailSubject = "Sports Central Email";
                 string MessageBody = "Test";
-                System.Net.Mail.SmtpClient SMPT = new System.Net.Mail.SmtpClient();
-                SMPT.Send(SenderMail, sendTo, mailSubject, MessageBody);
+                // With no address, as the link's placeholder shows, nothing is sent.
+                if (sendTo != null && sendTo.Length > 4)
+                    using (System.Net.Mail.SmtpClient SMPT = new System.Net.Mail.SmtpClient())
+                        SMPT.Send(SenderMail, sendTo, mailSubject, MessageBody);
             }
             if (m is financeitem)
             {
@@ -244,8 +250,10 @@ namespace Digital_Hockey
                 string SenderMail = "coach@mail.example";
                 string mailSubject = "Sports Central Email";
                 string MessageBody = "Test";
-                System.Net.Mail.SmtpClient SMPT = new System.Net.Mail.SmtpClient();
-                    SMPT.Send(SenderMail, sendTo, mailSubject, MessageBody);
+                // With no address, as the link's placeholder shows, nothing is sent.
+                if (sendTo != null && sendTo.Length > 4)
+                    using (System.Net.Mail.SmtpClient SMPT = new System.Net.Mail.SmtpClient())
+                        SMPT.Send(SenderMail, sendTo, mailSubject, MessageBody);
             }
             if (m is teamdata)
             {
@@ -591,8 +599,9 @@ namespace Digital_Hockey
 
         private void SplitinfoScroll(object sender, ScrollEventArgs e)
         {
-            this.Invalidate(new Rectangle(this.AutoScrollPosition.X,
-                this.AutoScrollPosition.Y, this.Width, this.Height));
+            // Invalidate takes client coordinates, so the visible area starts at 0, 0 whatever
+            // the scroll position.
+            this.Invalidate(new Rectangle(0, 0, this.Width, this.Height));
         }
     }
 }

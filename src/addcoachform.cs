@@ -84,7 +84,9 @@ namespace Digital_Hockey
 			// The path is kept along with the image so the entry stores both where the picture
 			// came from and the picture itself.
 			source = openpicdialog.FileName;
-			objectphoto.Image = new Bitmap(source);
+			// The image is copied, so the file is not kept open.
+			using (Bitmap bitmap = new Bitmap(source))
+				objectphoto.Image = new Bitmap(bitmap);
 		}
 		
 		void BtnokClick(object sender, System.EventArgs e)

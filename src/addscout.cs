@@ -76,9 +76,10 @@ namespace Digital_Hockey
 		void OpenpicdialogFileOk(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			source = openpicdialog.FileName;
-			// The dialog filter offers only .bmp files, and the image is loaded straight from the
-			// chosen path.
-			objectphoto.Image = new System.Drawing.Bitmap(source);
+			// The dialog filter offers only .bmp files. The image is copied, so the file is not
+			// kept open.
+			using (Bitmap bitmap = new Bitmap(source))
+				objectphoto.Image = new Bitmap(bitmap);
 		}
 		
 		void BtnokClick(object sender, System.EventArgs e)

@@ -78,6 +78,7 @@ namespace Digital_Hockey
 			this.txtboxcity.Text = teamdata.city;
 			this.txtboxname.Text = teamdata.name;
 			this.txtboxleague.Text = teamdata.league;
+			this.source = teamdata.photo;
 			if (teamdata.image != null)
 			{
 				// A null image keeps whatever the picture box already shows.
@@ -148,9 +149,11 @@ namespace Digital_Hockey
 		private void Openpicdialog1FileOk(object sender, CancelEventArgs e)
 		{
 			// The path is kept so it can be saved as the team's photo. If no picture is chosen,
-			// source stays null and photo is saved as null.
+			// source keeps the edited team's photo, or null for a new team. The image is copied,
+			// so the file is not kept open.
 			this.source = this.openpicdialog1.FileName;
-			this.pictureboxlogo.Image = new Bitmap(this.source);
+			using (Bitmap bitmap = new Bitmap(this.source))
+				this.pictureboxlogo.Image = new Bitmap(bitmap);
 		}
 		
 		private void PictureboxlogoClick(object sender, EventArgs e)

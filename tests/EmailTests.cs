@@ -40,13 +40,16 @@ namespace Digital_Hockey.Tests
 				scout c = new scout();
 				c.name = "Scout";
 				c.email = scoutmail;
-				MainForm mf = Teams.Main(Teams.Team("Quebec", "Nordiques", "QMJHL", s, p, c));
+				MainForm mf = Teams.Main(Teams.Team("Quebec", "Nordiques", "QMJHL", s, p, c, Teams.Player("No", "Mail", "Wing")));
 				splitinfo info = Ui.Get<splitinfo>(mf, "ObjectInfo");
 				foreach (string[] list in new[] { new[] { "StaffsplitbuttonClick", "stafflistbox" }, new[] { "PlayersplitbuttonClick", "playerlistbox" }, new[] { "ScoutsplitbuttonClick", "scoutlistbox" } })
 				{
 					Teams.Pick(mf, list[0], list[1], 0);
 					Ui.Call(info, "LinklblemailLinkClicked", info.linklblemail, new LinkLabelLinkClickedEventArgs(null));
 				}
+				// A player with no address has nothing to send to.
+				Teams.Pick(mf, "PlayersplitbuttonClick", "playerlistbox", 1);
+				Ui.Call(info, "LinklblemailLinkClicked", info.linklblemail, new LinkLabelLinkClickedEventArgs(null));
 			});
 			Assert.Single(Received(staffmail));
 			Assert.Single(Received(playermail));

@@ -88,6 +88,9 @@ namespace Digital_Hockey.Tests
 			Ui.Get<CheckBox>(g, "basicinfochange").Checked = true;
 			Continue(g);
 			Continue(g);
+			// With no goalie picked, the notice shows and the goalie screen stays.
+			Ui.Later(() => Ui.Answer(DialogResult.OK));
+			Continue(g);
 			Ui.Get<TreeView>(g, "listboxgoalie").SelectedNode = Node(g, "listboxgoalie", goalie);
 			Ui.Get<CheckBox>(g, "goaliesaved").Checked = saved;
 			Continue(g);

@@ -184,12 +184,14 @@ namespace Digital_Hockey.Tests
 		}
 
 		/// <summary>
-		/// Shows list's button's list and clicks row i of it, as a user does.
+		/// Shows list's button's list and clicks row i of it, as a user does, which leaves it the
+		/// only row selected.
 		/// </summary>
 		public static void Pick(MainForm mf, string button, string list, int i)
 		{
 			Ui.Click(mf, button);
 			ListView lv = Ui.Get<ListView>(mf, list);
+			lv.SelectedItems.Clear();
 			lv.Items[i].Focused = true;
 			lv.Items[i].Selected = true;
 		}

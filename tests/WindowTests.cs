@@ -25,6 +25,9 @@ namespace Digital_Hockey.Tests
 				p.overallstats.Saves = 340;
 				p.overallstats.Shutouts = 3;
 				MainForm mf = Teams.Main(Teams.Team("Granby", "Bisons", "QMJHL", p));
+				// With the empty staff list current, the button has no row to open.
+				Ui.Click(mf, "StaffsplitbuttonClick");
+				Ui.Click(mf, "Button2Click");
 				Teams.Pick(mf, "PlayersplitbuttonClick", "playerlistbox", 0);
 				Ui.Click(mf, "Button2Click");
 				StatViewer sv = Ui.Open<StatViewer>();
@@ -40,6 +43,8 @@ namespace Digital_Hockey.Tests
 			Ui.Run(() =>
 			{
 				MainForm mf = Teams.Main(Teams.Team("Laval", "Titan", "QMJHL", Teams.Staff("Scotty", "Bowman")));
+				Ui.Click(mf, "PlayersplitbuttonClick");
+				Ui.Click(mf, "Button2Click");
 				Teams.Pick(mf, "StaffsplitbuttonClick", "stafflistbox", 0);
 				Ui.Click(mf, "Button2Click");
 				PlayEditor pe = Ui.Open<PlayEditor>();

@@ -332,8 +332,8 @@ namespace Digital_Hockey.Tools
             else if (CGB == grpboxgoalie)
             {
                 // There are three cases. A selected node gives that goalie. An empty list gives a
-                // "No Goalie" placeholder player. A list with entries but no selection sets Goalie
-                // to null and still carries on.
+                // "No Goalie" placeholder player. A list with entries but no selection shows a
+                // notice and stays on this screen until a goalie is picked.
                 if (listboxgoalie.SelectedNode != null)
                     NGE.Goalie = (player) listboxgoalie.SelectedNode.Tag;
                 else if (listboxgoalie.SelectedNode == null && listboxgoalie.Nodes.Count == 0)
@@ -347,6 +347,7 @@ namespace Digital_Hockey.Tools
                 {
                     MessageBox.Show("You must select a goalie", "Error-fix me");
                     NGE.Goalie = null;
+                    return;
                 }
                 if (basicinfopp.Checked && basicinfosh.Checked)
                     MessageBox.Show("You cannot have a shorthanded and powerplaygoal..", "Error-Fix me");
@@ -479,9 +480,9 @@ namespace Digital_Hockey.Tools
 
         private void FindshotimageMouseClick(object sender, MouseEventArgs e)
         {
-            // The clicked point is stored in shotLocation. It is copied into NGE only when
-            // Continue is pressed on the shot screen.
-            shotLocation = new Point(e.X - findshotimage.Location.X, e.Y - findshotimage.Location.Y);
+            // The clicked point, already relative to the rink image, is stored in shotLocation.
+            // It is copied into NGE only when Continue is pressed on the shot screen.
+            shotLocation = new Point(e.X, e.Y);
         }
 
         private void PlayerlistboxDoubleClick(object sender, EventArgs e)
