@@ -160,7 +160,6 @@ namespace Digital_Hockey
 		/// </summary>
 		public int ApplyEventToStatistics(gameevent ge, teamdata team)
 		{
-			int n = 1;
 			// The "No Goalie" placeholder belongs to no team and counts for no one.
 			player goalie = ge.Goalie;
 			if (goalie != null && goalie.Team == null)
@@ -215,7 +214,7 @@ namespace Digital_Hockey
 			if (ge.Event == GameEvent.Penalty)
 				ge.Trigger.overallstats.PenaltyMinutes += ge.Penaltytime;
 
-			return n;
+			return 1;
 		}
 
 		/// <summary>
@@ -223,8 +222,7 @@ namespace Digital_Hockey
 		/// </summary>
 		public int UndoEventFromStatistics(gameevent ge, teamdata team)
 		{
-			int n = 1;
-			return n;
+			return 1;
 
 		}
 	}

@@ -220,8 +220,8 @@ namespace Digital_Hockey
                 string MessageBody = "Test";
                 // With no address, as the link's placeholder shows, nothing is sent.
                 if (sendTo != null && sendTo.Length > 4)
-                    using (System.Net.Mail.SmtpClient SMPT = new System.Net.Mail.SmtpClient())
-                        SMPT.Send(SenderMail, sendTo, mailSubject, MessageBody);
+                    using (System.Net.Mail.SmtpClient smtp = new System.Net.Mail.SmtpClient())
+                        smtp.Send(SenderMail, sendTo, mailSubject, MessageBody);
             }
             if (m is player)
             {
@@ -232,8 +232,8 @@ namespace Digital_Hockey
                 string MessageBody = "Test";
                 // With no address, as the link's placeholder shows, nothing is sent.
                 if (sendTo != null && sendTo.Length > 4)
-                    using (System.Net.Mail.SmtpClient SMPT = new System.Net.Mail.SmtpClient())
-                        SMPT.Send(SenderMail, sendTo, mailSubject, MessageBody);
+                    using (System.Net.Mail.SmtpClient smtp = new System.Net.Mail.SmtpClient())
+                        smtp.Send(SenderMail, sendTo, mailSubject, MessageBody);
             }
             if (m is financeitem)
             {
@@ -252,8 +252,8 @@ namespace Digital_Hockey
                 string MessageBody = "Test";
                 // With no address, as the link's placeholder shows, nothing is sent.
                 if (sendTo != null && sendTo.Length > 4)
-                    using (System.Net.Mail.SmtpClient SMPT = new System.Net.Mail.SmtpClient())
-                        SMPT.Send(SenderMail, sendTo, mailSubject, MessageBody);
+                    using (System.Net.Mail.SmtpClient smtp = new System.Net.Mail.SmtpClient())
+                        smtp.Send(SenderMail, sendTo, mailSubject, MessageBody);
             }
             if (m is teamdata)
             {

@@ -62,7 +62,7 @@ namespace Digital_Hockey
 			// edit mode, populate with object information
 			if (n is staffmember) {
 				newcoach = false;
-				mlv = (staffmember)n;
+				mlv = n;
 				displaycoach(n);
 				this.btnok.Text = "Complete Edit";
 			} else {	// new mode
@@ -98,15 +98,10 @@ namespace Digital_Hockey
 		
 		public void ApplyChanges(bool close) 
 		{
-			object o = null;
-			
 			// if a new staff member, create and add
 			if (newcoach) { 
 				// create staff member object and add it to the team
-				string s = this.txtboxstafffname.Text+" "+this.txtboxstafflname.Text;
-				o = (object)s;
-				o = new staffmember();
-				staffmember a = (staffmember)o;
+				staffmember a = new staffmember();
 				
 				a.first = this.txtboxstafffname.Text;
 				a.middle = this.txtboxstaffmname.Text;
@@ -121,8 +116,8 @@ namespace Digital_Hockey
 
 				// Set before the object goes to the team so the edit branch, the notes handler and
 				// lv all point at the entry just added.
-				mlv = o;
-				mf.AddItemToTeam(o,null,false);
+				mlv = a;
+				mf.AddItemToTeam(a,null,false);
 				
 				// From here on the entry already exists, so a later Apply or OK edits this same
 				// object instead of adding a second copy to the team.
@@ -155,7 +150,6 @@ namespace Digital_Hockey
 				fi.item.Remove();
 				this.Dispose();
 			}	
-			formitem f = (formitem)this.Tag;
 		}
 		
 		public void displaycoach(Object m) 

@@ -1,10 +1,6 @@
-#region
-
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-
-#endregion
 
 namespace Digital_Hockey
 {
@@ -67,13 +63,10 @@ namespace Digital_Hockey
         /// </summary>
         public void ApplyChanges(bool close)
         {
-            object teamtoadd = null;
             schedule cm;
             if (newschedule)
             {
-                teamtoadd = txtboxdate.Text + txtboxtime.Text;
-                teamtoadd = new schedule();
-                cm = (schedule) teamtoadd;
+                cm = new schedule();
             }
             else
             {
@@ -89,8 +82,8 @@ namespace Digital_Hockey
             {
                 // The created object becomes the one being edited, so later calls reach it through
                 // lv.
-                mlv = teamtoadd;
-                mf.AddItemToTeam(teamtoadd, null, false);
+                mlv = cm;
+                mf.AddItemToTeam(cm, null, false);
                 // Once the new event has been added, the dialog switches to edit mode, so a later
                 // Apply or Finish updates that same object instead of adding a duplicate.
                 newschedule = false;

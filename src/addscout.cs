@@ -52,7 +52,7 @@ namespace Digital_Hockey
 			if(n is scout)
 			{
 				newscout = false;
-				mlv = (scout)n;
+				mlv = n;
 				displayscout(mlv);
 				btnok.Text = "Complete Edit";
 	
@@ -94,19 +94,12 @@ namespace Digital_Hockey
 		{
 			scout o = (scout)m;
 			
-			decimal shoot = o.shooting;
-			decimal pass = o.passing;
-			decimal control = o.control;
-			decimal skate = o.skating;
-			decimal strength = o.strength;
-			decimal end = o.endurance;
-			
-			txtboxscoutshooting.Value = shoot;
-			txtboxscoutpassing.Value = pass;
-			txtboxscoutcontrol.Value = control;
-			txtboxscoutskating.Value = skate;
-			txtboxscoutstrength.Value = strength;
-			txtboxscoutendurance.Value = end;
+			txtboxscoutshooting.Value = o.shooting;
+			txtboxscoutpassing.Value = o.passing;
+			txtboxscoutcontrol.Value = o.control;
+			txtboxscoutskating.Value = o.skating;
+			txtboxscoutstrength.Value = o.strength;
+			txtboxscoutendurance.Value = o.endurance;
 			
 			txtboxnotes.Text = o.notes;
 			
@@ -127,13 +120,11 @@ namespace Digital_Hockey
 		public void ApplyChanges(bool close)
 		{
 			
-			object no = null;
 			scout o;
 			
 			if(newscout)
 			{
-				no = new scout();
-				o = (scout)no;
+				o = new scout();
 			
 			
 			}
@@ -165,8 +156,8 @@ namespace Digital_Hockey
 			{
 				// Setting mlv and clearing newscout makes a later Apply update this same object
 				// through ApplyChangesToItem instead of adding a second copy to the team.
-				mlv = no;
-				mf.AddItemToTeam(no, null, false);
+				mlv = o;
+				mf.AddItemToTeam(o, null, false);
 				newscout = false;
 			}
 			

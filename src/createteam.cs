@@ -90,24 +90,19 @@ namespace Digital_Hockey
 		private void BtncreateClick(object sender, EventArgs e)
 		{
 			teamdata teamdata;
-			object obj;
-			int num;
 			if (this.newteam)
 			{
-				obj = null;
-				obj = this.txtboxcity.Text + this.txtboxname.Text;
-				obj = new teamdata();
-				teamdata = (teamdata) obj;
+				teamdata = new teamdata();
 				teamdata.overallstats = new statistics();
 				teamdata.homestats = new statistics();
 				teamdata.awaystats = new statistics();
 				// Only the first playercount entries of players get fresh statistics. Entries
 				// beyond that count are left as they are.
-				for (num = 0; num < teamdata.playercount; num = checked(num + 1))
+				for (int i = 0; i < teamdata.playercount; i++)
 				{
-					teamdata.players[num].overallstats = new statistics();
-					teamdata.players[num].homestats = new statistics();
-					teamdata.players[num].awaystats = new statistics();
+					teamdata.players[i].overallstats = new statistics();
+					teamdata.players[i].homestats = new statistics();
+					teamdata.players[i].awaystats = new statistics();
 				}
 			}
 			else

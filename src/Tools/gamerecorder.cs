@@ -1,11 +1,7 @@
-#region
-
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 using RibbonStyle;
-
-#endregion
 
 namespace Digital_Hockey.Tools
 {
